@@ -20,12 +20,12 @@ namespace WpfApplication1
         public MainWindow()
         {
             this.InitializeComponent();
-            int num1 = 1000;
-            int num2 = 1000000;
+            int columnCount = 1000;
+            int rowCount = 1000000;
             // One converter instance is shared by all 2000 column bindings; it must not keep
             // per-column state.
             MyConverter myConverter = new MyConverter();
-            for (int index = 0; index < num1; ++index)
+            for (int index = 0; index < columnCount; ++index)
             {
                 this.RadGridView1.Columns.Add(new Telerik.Windows.Controls.GridViewDataColumn()
                 {
@@ -48,7 +48,7 @@ namespace WpfApplication1
             }
             // DataContext is set after the columns exist; both grids pick it up through
             // ItemsSource="{Binding}". Rows get IDs 0 through 999999.
-            this.DataContext = (object)new ObservableCollection<MyObject>(Enumerable.Select<int, MyObject>(Enumerable.Range(0, num2), (i => new MyObject(){ ID = i })));
+            this.DataContext = (object)new ObservableCollection<MyObject>(Enumerable.Select<int, MyObject>(Enumerable.Range(0, rowCount), (i => new MyObject(){ ID = i })));
         }
     }
 }
