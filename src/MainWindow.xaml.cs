@@ -29,26 +29,26 @@ namespace WpfApplication1
             {
                 this.RadGridView1.Columns.Add(new Telerik.Windows.Controls.GridViewDataColumn()
                 {
-                    Header = (object)string.Format("Column {0}", (object)index),
+                    Header = string.Format("Column {0}", index),
                     DataMemberBinding = new Binding("ID")
                     {
-                        Converter = (IValueConverter)myConverter,
-                        ConverterParameter = (object)index
+                        Converter = myConverter,
+                        ConverterParameter = index
                     }
                 });
-                this.DataGrid1.Columns.Add((DataGridColumn)new DataGridTextColumn()
+                this.DataGrid1.Columns.Add(new DataGridTextColumn()
                 {
-                    Header = (object)string.Format("Column {0}", (object)index),
-                    Binding = (BindingBase)new Binding("ID")
+                    Header = string.Format("Column {0}", index),
+                    Binding = new Binding("ID")
                     {
-                        Converter = (IValueConverter)myConverter,
-                        ConverterParameter = (object)index
+                        Converter = myConverter,
+                        ConverterParameter = index
                     }
                 });
             }
             // DataContext is set after the columns exist; both grids pick it up through
             // ItemsSource="{Binding}". Rows get IDs 0 through 999999.
-            this.DataContext = (object)new ObservableCollection<MyObject>(Enumerable.Select<int, MyObject>(Enumerable.Range(0, rowCount), (i => new MyObject(){ ID = i })));
+            this.DataContext = new ObservableCollection<MyObject>(Enumerable.Select<int, MyObject>(Enumerable.Range(0, rowCount), (i => new MyObject(){ ID = i })));
         }
     }
 }
