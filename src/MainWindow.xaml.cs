@@ -48,7 +48,7 @@ namespace WpfApplication1
             }
             // DataContext is set after the columns exist; both grids pick it up through
             // ItemsSource="{Binding}". Rows get IDs 0 through 999999.
-            this.DataContext = new ObservableCollection<MyObject>(Enumerable.Select<int, MyObject>(Enumerable.Range(0, rowCount), (i => new MyObject(){ ID = i })));
+            this.DataContext = new ObservableCollection<MyObject>(Enumerable.Range(0, rowCount).Select(i => new MyObject() { ID = i }));
         }
     }
 }
